@@ -1,0 +1,1 @@
+<%@ Page language="c#" Inherits="csDerived.WebForm1" AutoEventWireup="false" %>

@@ -1,0 +1,31 @@
+using System;
+using System.Net;
+using csDerived;
+
+class Tests
+{
+	static int passed, failed;
+
+	static void Check(string name, object expected, object actual)
+	{
+		if (Equals(expected, actual))
+			passed++;
+		else
+		{
+			failed++;
+			Console.WriteLine("FAIL " + name + ": expected " + expected + ", got " + actual);
+		}
+	}
+
+	static int Main()
+	{
+		// The page, as nginx and fastcgi-mono-server4 serve it.
+		Check("page", "Circle area: 12.56637<br>Circle circumference: 12.56637<br>"
+			+ "Sphere top: 0<br>Sphere left: 10<br>Sphere depth: 15<br>Sphere volume: 3141.593<br>"
+			+ "Sphere surface area: 1256.637<br>Sphere circumference: 62.83186<br>"
+			+ "Shape top: 0<br>Shape left: 10<br>Shape perimeter: 62.83186<br>Shape area: 1256.637<br>",
+			new WebClient().DownloadString("http://127.0.0.1:8080/WebForm1.aspx"));
+		Console.WriteLine(passed + " passed, " + failed + " failed");
+		return failed == 0 ? 0 : 1;
+	}
+}
