@@ -144,11 +144,7 @@ namespace csDerived
 		// Methods
 		public override float Area()
 		{ return  (float)(2 * System.Math.PI * 2 * System.Math.Pow((double)Radius,2));  } //4*Pi*r^2
-		/// <summary>
-		/// This hides Circle.Center rather than overriding it. A Sphere called through a Circle
-		/// reference runs Circle.Center and leaves the z center as it was.
-		/// </summary>
-		public void Center(float X, float Y)
+		public override void Center(float X, float Y)
 		{	Center(X, Y, 0);	}
 		public void Center(float X, float Y, float Z)
 		{
@@ -156,7 +152,7 @@ namespace csDerived
 			fzCenter = Z;
 		}
 		public float Volume()
-		{ return  (float)(System.Math.PI * System.Math.Pow((double)Radius,3));  } //Pi*r^3
+		{ return  (float)(4 * System.Math.PI * System.Math.Pow((double)Radius,3) / 3);  } //4/3*Pi*r^3
 		public float Depth 
 		{
 			// With radius 10 and center z of 25, Depth is 15.
