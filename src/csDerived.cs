@@ -30,6 +30,8 @@ namespace csDerived
 			// with radius 2.
 			objCircle.Center(10,2);
 			// print formated output
+			Response.Write("Circle top: " + objCircle.Top + "<br>");
+			Response.Write("Circle left: " + objCircle.Left + "<br>");
 			Response.Write("Circle area: " + objCircle.Area() + "<br>");
 			Response.Write("Circle circumference: " + objCircle.Perimeter() + "<br>");
 

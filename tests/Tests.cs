@@ -20,7 +20,7 @@ class Tests
 	static int Main()
 	{
 		// The page, as nginx and fastcgi-mono-server4 serve it.
-		Check("page", "Circle area: 12.56637<br>Circle circumference: 12.56637<br>"
+		Check("page", "Circle top: 8<br>Circle left: 0<br>Circle area: 12.56637<br>Circle circumference: 12.56637<br>"
 			+ "Sphere top: 0<br>Sphere left: 10<br>Sphere depth: 15<br>Sphere volume: 4188.79<br>"
 			+ "Sphere surface area: 1256.637<br>Sphere circumference: 62.83186<br>"
 			+ "Shape top: 0<br>Shape left: 10<br>Shape perimeter: 62.83186<br>Shape area: 1256.637<br>",
