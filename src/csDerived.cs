@@ -118,7 +118,7 @@ namespace csDerived
 		}
         // Methods
 		public override float Area()
-		{ return  (float)(System.Math.PI * System.Math.Pow((double)fRadius,2)); } //Pi*r^2
+		{ return  (float)(System.Math.PI * System.Math.Pow(fRadius,2)); } //Pi*r^2
 		public override float Perimeter()
 		{ return 2 * fRadius * (float) System.Math.PI; } // 2*Pi*r
 		public float Radius
@@ -145,7 +145,7 @@ namespace csDerived
 
 		// Methods
 		public override float Area()
-		{ return  (float)(2 * System.Math.PI * 2 * System.Math.Pow((double)Radius,2));  } //4*Pi*r^2
+		{ return  (float)(2 * System.Math.PI * 2 * System.Math.Pow(Radius,2));  } //4*Pi*r^2
 		public override void Center(float X, float Y)
 		{	Center(X, Y, 0);	}
 		public void Center(float X, float Y, float Z)
@@ -154,7 +154,7 @@ namespace csDerived
 			fzCenter = Z;
 		}
 		public float Volume()
-		{ return  (float)(4 * System.Math.PI * System.Math.Pow((double)Radius,3) / 3);  } //4/3*Pi*r^3
+		{ return  (float)(4 * System.Math.PI * System.Math.Pow(Radius,3) / 3);  } //4/3*Pi*r^3
 		public float Depth 
 		{
 			// With radius 10 and center z of 25, Depth is 15.
